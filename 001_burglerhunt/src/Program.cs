@@ -69,10 +69,10 @@ namespace burglerhunt
         int iterator;
 
         // Holds the count of silent dogs in a round, from 0 to the number of dogs.
-        int LG_darkness = Convert.ToInt32(0);
+        int LG_lazy_dogs = Convert.ToInt32(0);
         // Holds the total stolen items, from 1 to 12 per silent dog, e.g. 2 silent dogs drawing 5
         // and 12 give 17.
-        int LG_reason = Convert.ToInt32(0);
+        int LG_stolen_items = Convert.ToInt32(0);
 
         Random RANDOM_zahl = new Random();
         OBJ_dog[] TAB_dogs = new OBJ_dog[3];
@@ -120,10 +120,10 @@ namespace burglerhunt
         Console.Clear();
 
         //upcoming - count the lazy dogs:
-        LG_darkness = 0;
+        LG_lazy_dogs = 0;
 
         //upcoming - count the stolen items:
-        LG_reason = 0;
+        LG_stolen_items = 0;
 
         // All three slots are filled just above, so no entry is null here.
         foreach (OBJ_dog Dog_Object in TAB_dogs)
@@ -132,8 +132,8 @@ namespace burglerhunt
             // four.
             if (Dog_Object.wau_wau(RANDOM_zahl.Next(0, 4)) == false)
             {
-                    LG_darkness++;
-                    LG_reason += RANDOM_zahl.Next(1,13);
+                    LG_lazy_dogs++;
+                    LG_stolen_items += RANDOM_zahl.Next(1,13);
                 }
             }
 
@@ -142,33 +142,33 @@ namespace burglerhunt
         Console.WriteLine();
 
         //Check to see if at least one dog, but not every dog, was faul
-        if (LG_darkness > 0 && LG_darkness != TAB_dogs.Length)
+        if (LG_lazy_dogs > 0 && LG_lazy_dogs != TAB_dogs.Length)
             { //
                 // Uses the singular wording only for exactly one item.
-                if (LG_reason == 1)
+                if (LG_stolen_items == 1)
                 {
-                Console.WriteLine("Der Einbrecher war in der Lage " + LG_reason + " Gegenstand mitgehen zu lassen,");
-                Console.WriteLine("da es die folgende Anzahl an Faulpelzen gab: " + LG_darkness);
+                Console.WriteLine("Der Einbrecher war in der Lage " + LG_stolen_items + " Gegenstand mitgehen zu lassen,");
+                Console.WriteLine("da es die folgende Anzahl an Faulpelzen gab: " + LG_lazy_dogs);
                 }
                 else
                 {
-                Console.WriteLine("Der Einbrecher war in der Lage " + LG_reason + " Gegenstände mitgehen zu lassen,");
-                Console.WriteLine("da es die folgende Anzahl an Faulpelzen gab: " + LG_darkness);
+                Console.WriteLine("Der Einbrecher war in der Lage " + LG_stolen_items + " Gegenstände mitgehen zu lassen,");
+                Console.WriteLine("da es die folgende Anzahl an Faulpelzen gab: " + LG_lazy_dogs);
                 }
             }
 
         //Check to see if every dog was faul
-        if (LG_darkness == TAB_dogs.Length)
+        if (LG_lazy_dogs == TAB_dogs.Length)
             {
                 // Only this branch runs when every dog was silent. The partial branch excludes
                 // that case, so exactly one message prints per round.
                 Console.WriteLine("Alle Ihre Wauwaus waren Faulpelze!");
                 Console.WriteLine("Der Einbrecher konnte Ihnen die Wohnung leider komplett ausräumen.");
-                Console.WriteLine("Alle " + LG_reason + " Wertsachen sind weg!");
+                Console.WriteLine("Alle " + LG_stolen_items + " Wertsachen sind weg!");
             }
         
         //Check to see if no dog was faul
-        if (LG_darkness == 0) 
+        if (LG_lazy_dogs == 0) 
         {
             Console.WriteLine("Alle Ihre Wauwaus waren wachsam - der Einbrecher wurde in die Flucht geschlagen!");
         }
