@@ -18,8 +18,8 @@ namespace burglerhunt
             //we need a permanent loop until a valid Key was pressed
             do
             {
-                //get Key - Var.cast into char - this is a requirement for the ToLower()-Method:
-                CR_yesno = Convert.ToChar(Console.ReadKey().KeyChar);
+                //get Key as char - this is a requirement for the ToLower()-Method:
+                CR_yesno = Console.ReadKey().KeyChar;
                 
                 //lower the upcoming Char - so you dont have to consider this difference as Programmer
                 CR_yesno = Char.ToLower(CR_yesno);
@@ -69,10 +69,10 @@ namespace burglerhunt
         int iterator;
 
         // Holds the count of silent dogs in a round, from 0 to the number of dogs.
-        int LG_lazy_dogs = Convert.ToInt32(0);
+        int LG_lazy_dogs = 0;
         // Holds the total stolen items, from 1 to 12 per silent dog, e.g. 2 silent dogs drawing 5
         // and 12 give 17.
-        int LG_stolen_items = Convert.ToInt32(0);
+        int LG_stolen_items = 0;
 
         Random RANDOM_zahl = new Random();
         OBJ_dog[] TAB_dogs = new OBJ_dog[3];

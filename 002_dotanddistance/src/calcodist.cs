@@ -16,7 +16,7 @@ namespace dot_and_distance
 
             while (true)
             {
-                key = Convert.ToChar(Console.ReadKey().KeyChar);
+                key = Console.ReadKey().KeyChar;
 
                 switch (Char.ToLower(key))
                 {

@@ -16,7 +16,7 @@ namespace simple_circle
                 ConsoleKeyInfo k_info = Console.ReadKey();
                 // Keys other than j or n are echoed but ignored, so the loop only ends on a yes or
                 // no answer.
-                k = Convert.ToChar(k_info.KeyChar);
+                k = k_info.KeyChar;
 
                 // Lowercasing lets J and N count too.
                 switch (char.ToLower(k))
