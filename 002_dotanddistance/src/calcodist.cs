@@ -12,7 +12,6 @@ namespace dot_and_distance
         {
 
             char key;
-            bool rueckgabe;
 
             while (true)
             {
@@ -21,11 +20,9 @@ namespace dot_and_distance
                 switch (Char.ToLower(key))
                 {
                     case 'j':
-                        rueckgabe = true;
-                        return rueckgabe;
+                        return true;
                     case 'n':
-                        rueckgabe = false;
-                        return rueckgabe;
+                        return false;
                 }
             }
         }

@@ -13,10 +13,9 @@ namespace simple_circle
 
             while (true)
             {
-                ConsoleKeyInfo k_info = Console.ReadKey();
                 // Keys other than j or n are echoed but ignored, so the loop only ends on a yes or
                 // no answer.
-                k = k_info.KeyChar;
+                k = Console.ReadKey().KeyChar;
 
                 // Lowercasing lets J and N count too.
                 switch (char.ToLower(k))
@@ -34,10 +33,8 @@ namespace simple_circle
         static void Main(string[] args)
         {
             double r = 0;
-            // Starts at 1 so the circle has a radius before any input is read.
-            double r_stored = 1;
-
-            OBJ_circle circle = new OBJ_circle(r_stored);
+            // Starts at radius 1 so the circle has a radius before any input is read.
+            OBJ_circle circle = new OBJ_circle(1);
 
             do
             {
@@ -71,9 +68,7 @@ namespace simple_circle
                 // calculated.
                 if (valid_input)
                 {
-                    r_stored = r;
-
-                    circle.Radius = r_stored;
+                    circle.Radius = r;
 
                     Console.WriteLine("");
                     Console.WriteLine("Ihr Kreis mit folgendem Radius: " + circle.Radius + " besitzt die folgenden Eigenschaften:");
