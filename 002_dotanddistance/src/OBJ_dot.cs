@@ -7,10 +7,10 @@ namespace dot_and_distance
     {
         int x, y;
 
-        public OBJ_dot(int i, int j)
+        public OBJ_dot(int x, int y)
         {
-            this.x = i; 
-            this.y = j; 
+            this.x = x; 
+            this.y = y; 
         }
         public int X
             {
